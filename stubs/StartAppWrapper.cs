@@ -1,0 +1,24 @@
+// Stand-in for the StartApp ad SDK's Unity wrapper: no ad network here, so an ad is one printed line.
+using System;
+
+namespace StartApp
+{
+    public static class StartAppWrapper
+    {
+        static bool loaded;
+
+        public static void loadAd() => loaded = true;
+
+        /// <summary>Shows the ad that loadAd loaded, each loaded ad once.</summary>
+        public static void showAd()
+        {
+            if (!loaded)
+                return;
+            loaded = false;
+            Console.WriteLine("StartApp: interstitial ad shown");
+        }
+
+        /// <summary>No ad on leaving: nothing is shown and the back press is not cancelled.</summary>
+        public static bool onBackPressed(string gameObjectName) => false;
+    }
+}
