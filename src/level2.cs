@@ -314,7 +314,7 @@ public class level2 : MonoBehaviour
 
 
 
-            if (!winpanal1 && !winpanal2)
+            if (!winpanal1.gameObject.activeSelf && !winpanal2.gameObject.activeSelf && (btn1str.gameObject.activeSelf || btn1gra.gameObject.activeSelf) && (btn2str.gameObject.activeSelf || btn2gra.gameObject.activeSelf) && (btn3str.gameObject.activeSelf || btn3gra.gameObject.activeSelf) && (btn4str.gameObject.activeSelf || btn4gra.gameObject.activeSelf) && (btn5str.gameObject.activeSelf || btn5gra.gameObject.activeSelf) && (btn6str.gameObject.activeSelf || btn6gra.gameObject.activeSelf) && (btn7str.gameObject.activeSelf || btn7gra.gameObject.activeSelf) && (btn8str.gameObject.activeSelf || btn8gra.gameObject.activeSelf) && (btn9str.gameObject.activeSelf || btn9gra.gameObject.activeSelf) && (btn10str.gameObject.activeSelf || btn10gra.gameObject.activeSelf) && (btn11str.gameObject.activeSelf || btn11gra.gameObject.activeSelf) && (btn12str.gameObject.activeSelf || btn12gra.gameObject.activeSelf) && (btn13str.gameObject.activeSelf || btn13gra.gameObject.activeSelf) && (btn14str.gameObject.activeSelf || btn14gra.gameObject.activeSelf) && (btn15str.gameObject.activeSelf || btn15gra.gameObject.activeSelf) && (btn16str.gameObject.activeSelf || btn16gra.gameObject.activeSelf))
             {
                 drawnpanel.SetActive(true);
                 AdsManager.Instance.ShowInterstitial();
@@ -367,6 +367,7 @@ public class level2 : MonoBehaviour
         if (!btn4str.gameObject.activeSelf && !btn4gra.activeSelf)
         {
             btn4str.SetActive(true);
+            chakplayer = true;
             StartCoroutine(check4());
 
             btn4.GetComponent<Button>().interactable = false;
@@ -522,12 +523,12 @@ public class level2 : MonoBehaviour
             btn16gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6gra && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
@@ -539,7 +540,7 @@ public class level2 : MonoBehaviour
             btn2gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -555,7 +556,7 @@ public class level2 : MonoBehaviour
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn9str.gameObject.activeSelf && !btn9gra && chakplayer)
+        else if (!btn9str.gameObject.activeSelf && !btn9gra.gameObject.activeSelf && chakplayer)
         {
             btn9gra.SetActive(true);
             chakplayer = false;
@@ -595,7 +596,7 @@ public class level2 : MonoBehaviour
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
@@ -610,7 +611,7 @@ public class level2 : MonoBehaviour
             btn3gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn9str.gameObject.activeSelf && !btn9gra && chakplayer)
+        else if (!btn9str.gameObject.activeSelf && !btn9gra.gameObject.activeSelf && chakplayer)
         {
             btn9gra.SetActive(true);
             chakplayer = false;
@@ -625,12 +626,12 @@ public class level2 : MonoBehaviour
             btn11gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -711,22 +712,22 @@ public class level2 : MonoBehaviour
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn9str.gameObject.activeSelf && !btn9gra && chakplayer)
+        else if (!btn9str.gameObject.activeSelf && !btn9gra.gameObject.activeSelf && chakplayer)
         {
             btn9gra.SetActive(true);
             chakplayer = false;
@@ -746,17 +747,17 @@ public class level2 : MonoBehaviour
     IEnumerator check4()
     {
         yield return new WaitForSeconds(0.1f);
-        if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -813,7 +814,7 @@ public class level2 : MonoBehaviour
             btn14gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn9str.gameObject.activeSelf && !btn9gra && chakplayer)
+        else if (!btn9str.gameObject.activeSelf && !btn9gra.gameObject.activeSelf && chakplayer)
         {
             btn9gra.SetActive(true);
             chakplayer = false;
@@ -833,17 +834,17 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -865,7 +866,7 @@ public class level2 : MonoBehaviour
             chakplayer = false;
         }
 
-        else if (!btn9str.gameObject.activeSelf && !btn9gra && chakplayer)
+        else if (!btn9str.gameObject.activeSelf && !btn9gra.gameObject.activeSelf && chakplayer)
         {
             btn9gra.SetActive(true);
             chakplayer = false;
@@ -911,22 +912,22 @@ public class level2 : MonoBehaviour
     IEnumerator check6()
     {
         yield return new WaitForSeconds(0.1f);
-        if (!btn5str.gameObject.activeSelf && !btn5str && chakplayer)
+        if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
         }       
-        else if (!btn9str.gameObject.activeSelf && !btn9gra && chakplayer)
+        else if (!btn9str.gameObject.activeSelf && !btn9gra.gameObject.activeSelf && chakplayer)
         {
             btn9gra.SetActive(true);
             chakplayer = false;
@@ -994,12 +995,12 @@ public class level2 : MonoBehaviour
     IEnumerator check7()
     {
         yield return new WaitForSeconds(0.1f);
-        if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn9str.gameObject.activeSelf && !btn9gra && chakplayer)
+        else if (!btn9str.gameObject.activeSelf && !btn9gra.gameObject.activeSelf && chakplayer)
         {
             btn9gra.SetActive(true);
             chakplayer = false;
@@ -1034,12 +1035,12 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        else if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
@@ -1094,22 +1095,22 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        else if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn9str.gameObject.activeSelf && !btn9gra && chakplayer)
+        else if (!btn9str.gameObject.activeSelf && !btn9gra.gameObject.activeSelf && chakplayer)
         {
             btn9gra.SetActive(true);
             chakplayer = false;
@@ -1212,22 +1213,22 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        else if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -1238,17 +1239,17 @@ public class level2 : MonoBehaviour
     IEnumerator check10()
     {
         yield return new WaitForSeconds(0.1f);
-        if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -1296,7 +1297,7 @@ public class level2 : MonoBehaviour
             chakplayer = false;
         }
 
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
@@ -1321,7 +1322,7 @@ public class level2 : MonoBehaviour
     IEnumerator check11()
     {
         yield return new WaitForSeconds(0.1f);
-        if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -1367,17 +1368,17 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        else if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
@@ -1423,12 +1424,12 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        else if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
@@ -1470,12 +1471,12 @@ public class level2 : MonoBehaviour
             chakplayer = false;
         }
 
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -1486,17 +1487,17 @@ public class level2 : MonoBehaviour
     IEnumerator check13()
     {
         yield return new WaitForSeconds(0.1f);
-        if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -1538,7 +1539,7 @@ public class level2 : MonoBehaviour
             chakplayer = false;
         }
 
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
@@ -1569,7 +1570,7 @@ public class level2 : MonoBehaviour
     IEnumerator check14()
     {
         yield return new WaitForSeconds(0.1f);
-        if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -1620,17 +1621,17 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        else if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
@@ -1690,22 +1691,22 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        else if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        else if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -1729,12 +1730,12 @@ public class level2 : MonoBehaviour
     IEnumerator check16()
     {
         yield return new WaitForSeconds(0.1f);
-        if (!btn7str.gameObject.activeSelf && !btn7gra && chakplayer)
+        if (!btn7str.gameObject.activeSelf && !btn7gra.gameObject.activeSelf && chakplayer)
         {
             btn7gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn8str.gameObject.activeSelf && !btn8gra && chakplayer)
+        else if (!btn8str.gameObject.activeSelf && !btn8gra.gameObject.activeSelf && chakplayer)
         {
             btn8gra.SetActive(true);
             chakplayer = false;
@@ -1774,12 +1775,12 @@ public class level2 : MonoBehaviour
             btn4gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn6str.gameObject.activeSelf && !btn6str && chakplayer)
+        else if (!btn6str.gameObject.activeSelf && !btn6gra.gameObject.activeSelf && chakplayer)
         {
             btn6gra.SetActive(true);
             chakplayer = false;
         }
-        else if (!btn5str.gameObject.activeSelf && !btn5gra && chakplayer)
+        else if (!btn5str.gameObject.activeSelf && !btn5gra.gameObject.activeSelf && chakplayer)
         {
             btn5gra.SetActive(true);
             chakplayer = false;

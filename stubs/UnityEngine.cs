@@ -10,8 +10,6 @@ namespace UnityEngine
     public class Object
     {
         public string name { get; set; }
-
-        public static implicit operator bool(Object exists) => exists != null;
     }
 
     public class Component : Object

@@ -73,7 +73,18 @@ public class GameTests : IDisposable
         Assert.EndsWith(Board("4=4", "winpanal1", "XOOO", "X...", "X...", "X..."), Do("click 5", "click 9", "click 13"));
         Assert.False(((level2)Host.Script).pausebtn.activeSelf);
 
-        Assert.EndsWith(Board("4=4", "winpanal2", "..X.", "..X.", "OOOO", "XX.."), Do("RestartGame", "click 3", "click 7", "click 13", "click 14"));
+        Assert.EndsWith(Board("4=4", "winpanal2", "XOXX", ".O.X", ".O..", ".O.."), Do("RestartGame", "click 3", "click 1", "click 4", "click 8"));
+    }
+
+    [Fact]
+    public void FourByFourRepliesOnEveryFreeCellAndShowsADraw()
+    {
+        Assert.EndsWith(Board("4=4", "", "....", "O...", ".X..", "...."), Do("4=4", "click 10"));
+        Assert.EndsWith(Board("4=4", "", "O...", "..XO", ".O.X", "...X"), Do("RestartGame", "click 7", "click 16", "click 12"));
+        Assert.EndsWith(Board("4=4", "", "O..X", ".OXO", ".O.X", "...X"), Do("click 4"));
+
+        Assert.EndsWith(Board("4=4", "drawnpanel", "OOXO", "OXOX", "XXOO", "XOXX"),
+            Do("RestartGame", "click 8", "click 10", "click 9", "click 3", "click 6", "click 15", "click 16", "click 13"));
     }
 
     [Fact]
