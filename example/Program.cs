@@ -20,6 +20,8 @@ public static class Host
     /// <summary>The scene's board script; none in Main, whose menu script is not in this project.</summary>
     public static MonoBehaviour Script { get; private set; }
 
+    static string Scene => Engine.Scenes[Application.loadedLevel].name;
+
     public static void Start()
     {
         Engine.Reset();
@@ -46,7 +48,7 @@ public static class Host
         else if (Script?.GetType().GetMethod(word, Own, Type.EmptyTypes) is MethodInfo method)
             method.Invoke(Script, null);
         else
-            Console.WriteLine($"no command '{word}' in {Engine.Scenes[Application.loadedLevel].name}");
+            Console.WriteLine($"no command '{word}' in {Scene}");
         for (int i = 0; i < Frames; i++)
             Engine.Frame(Step);
         Print();
@@ -71,14 +73,14 @@ public static class Host
     {
         var field = Fields().FirstOrDefault(f => Regex.IsMatch(f.Name, $"^(button|btn){cell}$"));
         if (field == null)
-            Console.WriteLine($"no cell {cell} in {Engine.Scenes[Application.loadedLevel].name}");
+            Console.WriteLine($"no cell {cell} in {Scene}");
         else if (((GameObject)field.GetValue(Script)).GetComponent<Button>().interactable)
             Script.GetType().GetMethod(field.Name + "click", Own | BindingFlags.IgnoreCase).Invoke(Script, null);
     }
 
     static void Print()
     {
-        Console.WriteLine(Engine.Scenes[Application.loadedLevel].name);
+        Console.WriteLine(Scene);
         int cells = Fields().Count(IsCell), width = (int)Math.Sqrt(cells);
         for (int n = 1; n <= cells; n++)
         {

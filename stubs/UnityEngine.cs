@@ -31,7 +31,7 @@ namespace UnityEngine
         public GameObject(string name) { this.name = name; }
 
         public bool activeSelf { get; private set; } = true;
-        public bool active { get => activeSelf; set => activeSelf = value; }
+        public bool active => activeSelf;
         public GameObject gameObject => this;
 
         public void SetActive(bool value) => activeSelf = value;
@@ -40,7 +40,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component, new()
         {
-            var component = new T { gameObject = this, name = name };
+            var component = new T { gameObject = this };
             components.Add(component);
             if (component is MonoBehaviour behaviour)
                 Engine.behaviours.Add(behaviour);
