@@ -317,6 +317,7 @@ public class level2 : MonoBehaviour
             if (!winpanal1.gameObject.activeSelf && !winpanal2.gameObject.activeSelf && (btn1str.gameObject.activeSelf || btn1gra.gameObject.activeSelf) && (btn2str.gameObject.activeSelf || btn2gra.gameObject.activeSelf) && (btn3str.gameObject.activeSelf || btn3gra.gameObject.activeSelf) && (btn4str.gameObject.activeSelf || btn4gra.gameObject.activeSelf) && (btn5str.gameObject.activeSelf || btn5gra.gameObject.activeSelf) && (btn6str.gameObject.activeSelf || btn6gra.gameObject.activeSelf) && (btn7str.gameObject.activeSelf || btn7gra.gameObject.activeSelf) && (btn8str.gameObject.activeSelf || btn8gra.gameObject.activeSelf) && (btn9str.gameObject.activeSelf || btn9gra.gameObject.activeSelf) && (btn10str.gameObject.activeSelf || btn10gra.gameObject.activeSelf) && (btn11str.gameObject.activeSelf || btn11gra.gameObject.activeSelf) && (btn12str.gameObject.activeSelf || btn12gra.gameObject.activeSelf) && (btn13str.gameObject.activeSelf || btn13gra.gameObject.activeSelf) && (btn14str.gameObject.activeSelf || btn14gra.gameObject.activeSelf) && (btn15str.gameObject.activeSelf || btn15gra.gameObject.activeSelf) && (btn16str.gameObject.activeSelf || btn16gra.gameObject.activeSelf))
             {
                 drawnpanel.SetActive(true);
+                isWin = true;
                 AdsManager.Instance.ShowInterstitial();
             }
 

@@ -62,6 +62,7 @@ public class singleplayer : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
+        if (flag) return;
         if(btn1tick.gameObject.active && btn2tick.gameObject.active && btn3tick.gameObject.active)
         {
             Debug.Log("winpanal1");
@@ -183,6 +184,7 @@ public class singleplayer : MonoBehaviour
             pausePanel.SetActive(false);
             AdsManager.Instance.ShowInterstitial();
         }
+        flag = winPanel.gameObject.active || winPanel2.gameObject.active;
     }
     public void Button1click()
     {

@@ -1,4 +1,4 @@
-// Stand-in for the StartApp ad SDK's Unity wrapper: no ad network here, so an ad is one printed line.
+// Stand-in for the StartApp ad SDK's Unity wrapper: no ad network here, so an ad request is one printed line.
 using System;
 
 namespace StartApp
@@ -9,13 +9,11 @@ namespace StartApp
 
         public static void loadAd() => loaded = true;
 
-        /// <summary>Shows the ad that loadAd loaded, each loaded ad once.</summary>
+        /// <summary>Shows the ad that loadAd loaded, each loaded ad once; a request with none loaded shows nothing.</summary>
         public static void showAd()
         {
-            if (!loaded)
-                return;
+            Console.WriteLine(loaded ? "StartApp: interstitial ad shown" : "StartApp: no interstitial ad loaded");
             loaded = false;
-            Console.WriteLine("StartApp: interstitial ad shown");
         }
 
         /// <summary>No ad on leaving: nothing is shown and the back press is not cancelled.</summary>

@@ -83,8 +83,9 @@ public class GameTests : IDisposable
         Assert.EndsWith(Board("4=4", "", "O...", "..XO", ".O.X", "...X"), Do("RestartGame", "click 7", "click 16", "click 12"));
         Assert.EndsWith(Board("4=4", "", "O..X", ".OXO", ".O.X", "...X"), Do("click 4"));
 
-        Assert.EndsWith(Board("4=4", "drawnpanel", "OOXO", "OXOX", "XXOO", "XOXX"),
-            Do("RestartGame", "click 8", "click 10", "click 9", "click 3", "click 6", "click 15", "click 16", "click 13"));
+        var draw = Do("RestartGame", "click 8", "click 10", "click 9", "click 3", "click 6", "click 15", "click 16", "click 13");
+        Assert.EndsWith(Board("4=4", "drawnpanel", "OOXO", "OXOX", "XXOO", "XOXX"), draw);
+        Assert.Single(Regex.Matches(draw, "StartApp: "));
     }
 
     [Fact]
@@ -107,7 +108,7 @@ public class GameTests : IDisposable
     [Fact]
     public void WinShowsTheInterstitialOnceAndResumeAVideo()
     {
-        Assert.Single(Regex.Matches(Do("3=3", "click 1", "click 2", "click 3"), "StartApp: interstitial ad shown"));
+        Assert.Single(Regex.Matches(Do("3=3", "click 1", "click 2", "click 3"), "StartApp: "));
         Assert.StartsWith("Unity Ads: video ad shown\n", Do("Resume"));
     }
 
