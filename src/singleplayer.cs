@@ -45,7 +45,7 @@ public class singleplayer : MonoBehaviour
     public GameObject winPanel2;
     public GameObject pausePanel;
     public Text statusText;
-    bool flag;
+    bool isWin;
 
     bool chkplayer;
     // Use this for initialization
@@ -56,13 +56,13 @@ public class singleplayer : MonoBehaviour
         pausePanel.SetActive(false);
         winPanel.SetActive(false);
         winPanel2.SetActive(false);
-        flag = false;
+        isWin = false;
 	}
 
     // Update is called once per frame
     void Update()
     {
-        if (flag) return;
+        if (isWin) return;
         if(btn1tick.gameObject.active && btn2tick.gameObject.active && btn3tick.gameObject.active)
         {
             Debug.Log("winpanal1");
@@ -184,7 +184,7 @@ public class singleplayer : MonoBehaviour
             pausePanel.SetActive(false);
             AdsManager.Instance.ShowInterstitial();
         }
-        flag = winPanel.gameObject.active || winPanel2.gameObject.active;
+        isWin = winPanel.gameObject.active || winPanel2.gameObject.active;
     }
     public void Button1click()
     {
